@@ -18,6 +18,8 @@ public class MenuScene
 
 	static MethodInfo start = typeof(Menu_td).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance);
 	static MethodInfo update = typeof(Menu_td).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance);
+	// the scene loaded last: a load takes its objects off
+	static MenuScene loaded;
 
 	public Menu_td menu;
 	public Dictionary<string, GameObject> objects;
@@ -31,13 +33,14 @@ public class MenuScene
 
 	void Load ()
 	{
-		if(objects != null)
+		if(loaded != null)
 		{
-			foreach(GameObject old in objects.Values)
+			foreach(GameObject old in loaded.objects.Values)
 			{
 				UnityEngine.Object.Destroy(old);
 			}
 		}
+		loaded = this;
 		objects = new Dictionary<string, GameObject>();
 
 		GameObject cameraObject = new GameObject("Main Camera");
