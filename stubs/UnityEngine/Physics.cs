@@ -68,7 +68,7 @@ namespace UnityEngine
 			foreach(Collider collider in colliders)
 			{
 				Vector3 center = collider.transform.position;
-				if(!collider.gameObject.activeSelf || ray.direction.z == 0)
+				if(!collider.gameObject.activeSelf)
 				{
 					continue;
 				}
