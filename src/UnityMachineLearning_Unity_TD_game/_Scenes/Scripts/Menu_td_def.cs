@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class Menu_td : MonoBehaviour {
 
-	RaycastHit hit01;
+	RaycastHit hit;
 
 	public AudioClip Click_sound;
 
@@ -277,9 +277,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[9])
+				if (hit.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[9])
 				{
 					Select_Controls++;
 					PlayerPrefs.SetInt("Controls",Select_Controls);
@@ -291,9 +291,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[8])
+				if (hit.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[8])
 				{
 					Select_Controls--;
 					PlayerPrefs.SetInt("Controls",Select_Controls);
@@ -369,9 +369,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[1])
+				if (hit.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[1])
 				{
 					Sounds_ON_OFF++;
 					PlayerPrefs.SetInt("Sounds_ONN_OFFF",Sounds_ON_OFF);
@@ -383,9 +383,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[0])
+				if (hit.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[0])
 				{
 					Sounds_ON_OFF--;
 					PlayerPrefs.SetInt("Sounds_ONN_OFFF",Sounds_ON_OFF);
@@ -449,9 +449,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[3])
+				if (hit.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[3])
 				{
 					Color_corection_eff++;
 					PlayerPrefs.SetInt("EFEECTS_COLOR_CORRECTION",Color_corection_eff);
@@ -463,9 +463,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[2])
+				if (hit.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[2])
 				{
 					Color_corection_eff--;
 					PlayerPrefs.SetInt("EFEECTS_COLOR_CORRECTION",Color_corection_eff);
@@ -508,9 +508,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[5])
+				if (hit.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[5])
 				{
 					GRASS_ON_OFF++;
 					PlayerPrefs.SetInt("GRASS_ON_OFFS",GRASS_ON_OFF);
@@ -522,9 +522,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[4])
+				if (hit.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[4])
 				{
 					GRASS_ON_OFF--;
 					PlayerPrefs.SetInt("GRASS_ON_OFFS",GRASS_ON_OFF);
@@ -564,9 +564,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[7])
+				if (hit.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[7])
 				{
 					Quality_graphics++;
 					PlaySound_click_button();
@@ -577,9 +577,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[6])
+				if (hit.collider.gameObject == STRLOCHKA_VLEVO_VPRAVO[6])
 				{
 					Quality_graphics--;
 					PlaySound_click_button();
@@ -603,9 +603,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == exit_oc)
+				if (hit.collider.gameObject == exit_oc)
 				{	
 					PlaySound_click_button();
 					Application.Quit();
@@ -621,9 +621,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == BUTTON_RESET_GAME[0])
+				if (hit.collider.gameObject == BUTTON_RESET_GAME[0])
 				{
 					SCREEN_ZAPROS_RESET_GAME_TAB = 1;
 					PlaySound_click_button();
@@ -634,9 +634,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == BUTTON_RESET_GAME[1])
+				if (hit.collider.gameObject == BUTTON_RESET_GAME[1])
 				{	
 					SCREEN_ZAPROS_RESET_GAME_TAB = 0;
 					RESET_SAVED_GAME = 1;
@@ -648,9 +648,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == BUTTON_RESET_GAME[2])
+				if (hit.collider.gameObject == BUTTON_RESET_GAME[2])
 				{	
 					SCREEN_ZAPROS_RESET_GAME_TAB = 0;
 					RESET_SAVED_GAME = 0;
@@ -843,9 +843,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == options_but)
+				if (hit.collider.gameObject == options_but)
 				{
 					MENU_SCREEN = 0;
 					OPTIONS_SCREEN = 1;
@@ -867,9 +867,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == options_back_menu)
+				if (hit.collider.gameObject == options_back_menu)
 				{
 					MENU_SCREEN = 1;
 					OPTIONS_SCREEN = 0;
@@ -891,9 +891,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == button_rus_eng)
+				if (hit.collider.gameObject == button_rus_eng)
 				{
 					Text_Perevod++;
 					PlayerPrefs.SetInt("Rus_Eng_translations",Text_Perevod);
@@ -1041,10 +1041,10 @@ public class Menu_td : MonoBehaviour {
 		// кнопка ОК
 		if (Input.GetMouseButtonDown (0))
 		{
-			Ray ray1 = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray1, out hit01))  
+			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == BUTTON_OK)
+				if (hit.collider.gameObject == BUTTON_OK)
 				{
 					SCREEN_FINISH_TAB = 0;
 					SHOW_MONEY_ALL = 0;
@@ -1516,9 +1516,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == Level_button[0])
+				if (hit.collider.gameObject == Level_button[0])
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1543,7 +1543,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[1] && Level_2_open_status == 0)
+				if(hit.collider.gameObject == Level_button[1] && Level_2_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1565,7 +1565,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[2] && Level_3_open_status == 0)
+				if(hit.collider.gameObject == Level_button[2] && Level_3_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1587,7 +1587,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[3] && Level_4_open_status == 0)
+				if(hit.collider.gameObject == Level_button[3] && Level_4_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1609,7 +1609,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[4] && Level_5_open_status == 0)
+				if(hit.collider.gameObject == Level_button[4] && Level_5_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1631,7 +1631,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[5] && Level_6_open_status == 0)
+				if(hit.collider.gameObject == Level_button[5] && Level_6_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1653,7 +1653,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[6] && Level_7_open_status == 0)
+				if(hit.collider.gameObject == Level_button[6] && Level_7_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1680,7 +1680,7 @@ public class Menu_td : MonoBehaviour {
 
 
 				// сезон 2
-				if(hit01.collider.gameObject == Level_button[7] && Level_8_open_status == 0)
+				if(hit.collider.gameObject == Level_button[7] && Level_8_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1703,7 +1703,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[8] && Level_9_open_status == 0)
+				if(hit.collider.gameObject == Level_button[8] && Level_9_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1725,7 +1725,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[9] && Level_10_open_status == 0)
+				if(hit.collider.gameObject == Level_button[9] && Level_10_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1747,7 +1747,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[10] && Level_11_open_status == 0)
+				if(hit.collider.gameObject == Level_button[10] && Level_11_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1769,7 +1769,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[11] && Level_12_open_status == 0)
+				if(hit.collider.gameObject == Level_button[11] && Level_12_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1791,7 +1791,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[12] && Level_13_open_status == 0)
+				if(hit.collider.gameObject == Level_button[12] && Level_13_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1813,7 +1813,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[13] && Level_14_open_status == 0)
+				if(hit.collider.gameObject == Level_button[13] && Level_14_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1840,7 +1840,7 @@ public class Menu_td : MonoBehaviour {
 
 
 				// сезон 3
-				if(hit01.collider.gameObject == Level_button[14] && Level_15_open_status == 0)
+				if(hit.collider.gameObject == Level_button[14] && Level_15_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1862,7 +1862,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[15] && Level_16_open_status == 0)
+				if(hit.collider.gameObject == Level_button[15] && Level_16_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1885,7 +1885,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[16] && Level_17_open_status == 0)
+				if(hit.collider.gameObject == Level_button[16] && Level_17_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1908,7 +1908,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[17] && Level_18_open_status == 0)
+				if(hit.collider.gameObject == Level_button[17] && Level_18_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1931,7 +1931,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[18] && Level_19_open_status == 0)
+				if(hit.collider.gameObject == Level_button[18] && Level_19_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1954,7 +1954,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[19] && Level_20_open_status == 0)
+				if(hit.collider.gameObject == Level_button[19] && Level_20_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -1977,7 +1977,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-                if(hit01.collider.gameObject == Level_button[20] && Level_21_open_status == 0)
+                if(hit.collider.gameObject == Level_button[20] && Level_21_open_status == 0)
                 {
                     //загрузка
                     loading_screen_image[0].SetActive(true);
@@ -2000,7 +2000,7 @@ public class Menu_td : MonoBehaviour {
                     PlaySound_click_button();
                 }
 
-				if(hit01.collider.gameObject == Level_button[21] && Level_22_open_status == 0)
+				if(hit.collider.gameObject == Level_button[21] && Level_22_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -2023,7 +2023,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[22] && Level_23_open_status == 0)
+				if(hit.collider.gameObject == Level_button[22] && Level_23_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -2046,7 +2046,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-				if(hit01.collider.gameObject == Level_button[23] && Level_24_open_status == 0)
+				if(hit.collider.gameObject == Level_button[23] && Level_24_open_status == 0)
 				{
 					//загрузка
 					loading_screen_image[0].SetActive(true);
@@ -2069,7 +2069,7 @@ public class Menu_td : MonoBehaviour {
 					PlaySound_click_button();
 				}
 
-                if(hit01.collider.gameObject == Level_button[24] && Level_25_open_status == 0)
+                if(hit.collider.gameObject == Level_button[24] && Level_25_open_status == 0)
                 {
                     //загрузка
                     loading_screen_image[0].SetActive(true);
@@ -2092,7 +2092,7 @@ public class Menu_td : MonoBehaviour {
                     PlaySound_click_button();
                 }
 
-                if(hit01.collider.gameObject == Level_button[25] && Level_26_open_status == 0)
+                if(hit.collider.gameObject == Level_button[25] && Level_26_open_status == 0)
                 {
                     //загрузка
                     loading_screen_image[0].SetActive(true);
@@ -2115,7 +2115,7 @@ public class Menu_td : MonoBehaviour {
                     PlaySound_click_button();
                 }
 
-                if(hit01.collider.gameObject == Level_button[26] && Level_27_open_status == 0)
+                if(hit.collider.gameObject == Level_button[26] && Level_27_open_status == 0)
                 {
                     //загрузка
                     loading_screen_image[0].SetActive(true);
@@ -2138,7 +2138,7 @@ public class Menu_td : MonoBehaviour {
                     PlaySound_click_button();
                 }
 
-                if(hit01.collider.gameObject == Level_button[27] && Level_28_open_status == 0)
+                if(hit.collider.gameObject == Level_button[27] && Level_28_open_status == 0)
                 {
                     //загрузка
                     loading_screen_image[0].SetActive(true);
@@ -2174,9 +2174,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == Seson_button[0])
+				if (hit.collider.gameObject == Seson_button[0])
 				{
 					MENU_SCREEN = 0;
 					OPTIONS_SCREEN = 0;
@@ -2200,9 +2200,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == back_seson_1)
+				if (hit.collider.gameObject == back_seson_1)
 				{
 					MENU_SCREEN = 0;
 					OPTIONS_SCREEN = 0;
@@ -2228,9 +2228,9 @@ public class Menu_td : MonoBehaviour {
 			if (Input.GetMouseButtonUp (0))
 			{
 				Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-				if (Physics.Raycast (ray, out hit01))  
+				if (Physics.Raycast (ray, out hit))  
 				{
-					if (hit01.collider.gameObject == Seson_button[1])
+					if (hit.collider.gameObject == Seson_button[1])
 					{
 						MENU_SCREEN = 0;
 						OPTIONS_SCREEN = 0;
@@ -2255,9 +2255,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == back_seson_2)
+				if (hit.collider.gameObject == back_seson_2)
 				{
 					MENU_SCREEN = 0;
 					OPTIONS_SCREEN = 0;
@@ -2283,9 +2283,9 @@ public class Menu_td : MonoBehaviour {
 			if (Input.GetMouseButtonUp (0))
 			{
 				Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-				if (Physics.Raycast (ray, out hit01))  
+				if (Physics.Raycast (ray, out hit))  
 				{
-					if (hit01.collider.gameObject == Seson_button[2])
+					if (hit.collider.gameObject == Seson_button[2])
 					{
 						MENU_SCREEN = 0;
 						OPTIONS_SCREEN = 0;
@@ -2310,9 +2310,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == back_seson_3)
+				if (hit.collider.gameObject == back_seson_3)
 				{
 					MENU_SCREEN = 0;
 					OPTIONS_SCREEN = 0;
@@ -2338,9 +2338,9 @@ public class Menu_td : MonoBehaviour {
 			if (Input.GetMouseButtonUp (0))
 			{
 				Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-				if (Physics.Raycast (ray, out hit01))  
+				if (Physics.Raycast (ray, out hit))  
 				{
-					if (hit01.collider.gameObject == Seson_button[3])
+					if (hit.collider.gameObject == Seson_button[3])
 					{
 						MENU_SCREEN = 0;
 						OPTIONS_SCREEN = 0;
@@ -2365,9 +2365,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == back_seson_4)
+				if (hit.collider.gameObject == back_seson_4)
 				{
 					MENU_SCREEN = 0;
 					OPTIONS_SCREEN = 0;
@@ -2391,9 +2391,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == Seson_button[4])
+				if (hit.collider.gameObject == Seson_button[4])
 				{
 					MENU_SCREEN = 0;
 					OPTIONS_SCREEN = 0;
@@ -2417,9 +2417,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == back_seson_5)
+				if (hit.collider.gameObject == back_seson_5)
 				{
 					MENU_SCREEN = 0;
 					OPTIONS_SCREEN = 0;
@@ -2443,9 +2443,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == start_game_but)
+				if (hit.collider.gameObject == start_game_but)
 				{
 					MENU_SCREEN = 0;
 					OPTIONS_SCREEN = 0;
@@ -2469,9 +2469,9 @@ public class Menu_td : MonoBehaviour {
 		if (Input.GetMouseButtonUp (0))
 		{
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			if (Physics.Raycast (ray, out hit01))  
+			if (Physics.Raycast (ray, out hit))  
 			{
-				if (hit01.collider.gameObject == back_Screen_menu)
+				if (hit.collider.gameObject == back_Screen_menu)
 				{
 					MENU_SCREEN = 1;
 					OPTIONS_SCREEN = 0;
