@@ -65,11 +65,6 @@ namespace UnityEngine
 		{
 			get { return gameObject.transform; }
 		}
-
-		public T GetComponent<T> ()
-		{
-			return gameObject.GetComponent<T>();
-		}
 	}
 
 	public class Behaviour : Component

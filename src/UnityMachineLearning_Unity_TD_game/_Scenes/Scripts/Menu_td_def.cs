@@ -727,7 +727,7 @@ public class Menu_td : MonoBehaviour {
 
 
 		// деньги
-		MY_MONEY_ALL_TEXT.GetComponent<TextMesh>().text = ""+MY_MONEY_ALL;
+		MY_MONEY_ALL_TEXT.text = ""+MY_MONEY_ALL;
 		// деньги
 
 
@@ -736,14 +736,14 @@ public class Menu_td : MonoBehaviour {
 		// переводы
 		if(Text_Perevod == 0)
 		{
-			Zarplata_text.GetComponent<TextMesh>().text ="YOU'VE EARNED:  "+GAME_PAUSE_td.Level_money;
-			MY_MONEY_ALL_FINISH.GetComponent<TextMesh>().text ="ALL MONEYS:    "+MY_MONEY_ALL;
+			Zarplata_text.text ="YOU'VE EARNED:  "+GAME_PAUSE_td.Level_money;
+			MY_MONEY_ALL_FINISH.text ="ALL MONEYS:    "+MY_MONEY_ALL;
 		}
 
 		if(Text_Perevod == 1)
 		{
-			Zarplata_text.GetComponent<TextMesh>().text ="ВЫ ЗАРАБОТАЛИ:  "+GAME_PAUSE_td.Level_money;
-			MY_MONEY_ALL_FINISH.GetComponent<TextMesh>().text ="ВСЕ ДЕНЬГИ:    "+MY_MONEY_ALL;
+			Zarplata_text.text ="ВЫ ЗАРАБОТАЛИ:  "+GAME_PAUSE_td.Level_money;
+			MY_MONEY_ALL_FINISH.text ="ВСЕ ДЕНЬГИ:    "+MY_MONEY_ALL;
 		}
 			
 		if(Text_Perevod <= 0)
