@@ -2610,6 +2610,6 @@ public class Menu_td : MonoBehaviour {
 	// звук кнопок
 	void PlaySound_click_button()
 	{
-		AudioSource.PlayClipAtPoint(Click_sound, new Vector3(camera.transform.position.x,camera.transform.position.y,camera.transform.position.z));
+		AudioSource.PlayClipAtPoint(Click_sound, camera.position);
 	}
 }
